@@ -1,0 +1,9 @@
+public enum PanelType
+{
+    PiggyBank, Rate, SaleOff, Skin, PiggyBankBonus, SaleOffBonus, GoldGet
+}
+
+public enum SoundName
+{
+    ButtonClick
+}
