@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class Object { public string name; }
     public class Sprite : Object { }
-    public struct Color { public float r, g, b; }
+    public struct Color { public float r; }
 
     public class GameObject : Object
     {
